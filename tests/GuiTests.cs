@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using NUnit.Framework;
 
 namespace TorbeVex.Tests
@@ -41,7 +42,7 @@ namespace TorbeVex.Tests
         [Test]
         public void ConnectsAndReportsFirmwareAndSerialNumber()
         {
-            using (new Controller())
+            using (Controller controller = new Controller())
             using (Gui gui = new Gui())
             {
                 gui.WaitForConnection();
@@ -49,6 +50,40 @@ namespace TorbeVex.Tests
                 Gui.WaitFor(() => gui.Settings.nud_serial_year.Value == 23, "the serial number's parts");
                 Assert.That(new[] { gui.Settings.nud_serial_week.Value, gui.Settings.nud_serial_product_nr.Value, gui.Settings.nud_serial_hwr.Value },
                     Is.EqualTo(new decimal[] { 21, 3, 5 }));
+                // The values shown from the device are not sent back to it: the worker sends one
+                // queued command after each status request.
+                Gui.WaitFor(() => controller.Lines.Count(line => line == "x") >= 3, "three status requests");
+                Assert.That(controller.Lines.Skip(1).Where(line => line.Contains(":") && !line.StartsWith("version:")), Is.Empty);
+            }
+        }
+
+        [Test]
+        public void SettingsButtonShowsTheSettingsWindowAndReadsTheConfiguration()
+        {
+            using (Controller controller = new Controller())
+            using (Gui gui = new Gui())
+            {
+                gui.WaitForConnection();
+                ((Button)gui.Form.Controls.Find("bt_settings", true)[0]).PerformClick();
+                Assert.That(gui.Settings.Visible, Is.True);
+                Gui.WaitFor(() => controller.Lines.Count(line => line == "y") == 2, "a second configuration request");
+                gui.Settings.Close();
+                Assert.That(gui.Settings.Visible, Is.False);
+            }
+        }
+
+        [Test]
+        public void ResetConfigShowsTheRestoredDefaults()
+        {
+            using (Controller controller = new Controller())
+            using (Gui gui = new Gui())
+            {
+                Gui.WaitFor(() => gui.Settings.nud_tec1_P.Value == 10, "the configuration");
+                gui.Settings.nud_tec1_P.Value = 12.5m;
+                Gui.WaitFor(() => controller.Printed("tec1_pid_config_kp:12.5"), "the setter to reach the stand-in");
+                gui.Form.reset_config();
+                Gui.WaitFor(() => controller.PrintedAfter("reset_config", "y"), "the configuration after the reset");
+                Gui.WaitFor(() => gui.Settings.nud_tec1_P.Value == 10, "the default shown again");
             }
         }
 
