@@ -73,21 +73,6 @@ namespace TorbeVex.Tests
         }
 
         [Test]
-        public void ResetConfigShowsTheRestoredDefaults()
-        {
-            using (Controller controller = new Controller())
-            using (Gui gui = new Gui())
-            {
-                Gui.WaitFor(() => gui.Settings.nud_tec1_P.Value == 10, "the configuration");
-                gui.Settings.nud_tec1_P.Value = 12.5m;
-                Gui.WaitFor(() => controller.Printed("tec1_pid_config_kp:12.5"), "the setter to reach the stand-in");
-                gui.Form.reset_config();
-                Gui.WaitFor(() => controller.PrintedAfter("reset_config", "y"), "the configuration after the reset");
-                Gui.WaitFor(() => gui.Settings.nud_tec1_P.Value == 10, "the default shown again");
-            }
-        }
-
-        [Test]
         public void StatusReadingsReachTheMainWindow()
         {
             using (new Controller())
@@ -138,7 +123,7 @@ namespace TorbeVex.Tests
         }
 
         [Test]
-        public void SettingsChangesReachTheControllerAndComeBackUnchanged()
+        public void SettingsChangesReachTheControllerComeBackUnchangedAndResetToDefaults()
         {
             using (Controller controller = new Controller())
             {
@@ -158,6 +143,11 @@ namespace TorbeVex.Tests
                     Gui.WaitFor(() => gui.Settings.nud_tec1_P.Value == 12.5m, "the changed configuration");
                     Assert.That(new[] { gui.Settings.nud_ph2_offset.Value, gui.Settings.cb_monitor_channel.SelectedIndex, gui.Settings.nud_serial_hwr.Value },
                         Is.EqualTo(new decimal[] { 1.5m, 4, 9 }));
+
+                    // reset_config is followed by a configuration request that shows the defaults.
+                    gui.Form.reset_config();
+                    Gui.WaitFor(() => controller.PrintedAfter("reset_config", "y"), "the configuration after the reset");
+                    Gui.WaitFor(() => gui.Settings.nud_tec1_P.Value == 10, "the default shown again");
                 }
             }
         }
