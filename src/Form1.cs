@@ -235,22 +235,25 @@ namespace TorbeVex
             }
         }
 
-        // The connection line follows the worker's state; the progress bar follows the bootloader.
+        // The connection line follows the worker's state, with a failed firmware update below it
+        // until the next update; the progress bar follows the bootloader.
         private void timer_status_Tick(object sender, EventArgs e)
         {
+            string update_failed = serial_thread.bootloader_result == SerialThread.ERR_SUCCESS ? ""
+                : Environment.NewLine + "Firmware update failed (error " + serial_thread.bootloader_result + ")";
             switch (serial_thread.statemachine)
             {
                 case SerialThread.State.Active:
                     lbl_connection.Text = "Connected - firmware " + serial_thread.firmware_version_major + "." + serial_thread.firmware_version_minor
                         + ", serial " + serial_thread.serial_nr_year.ToString("00") + serial_thread.serial_nr_week.ToString("00")
-                        + "F" + serial_thread.serial_nr_pnr + "." + serial_thread.serial_nr_hwr;
+                        + "F" + serial_thread.serial_nr_pnr + "." + serial_thread.serial_nr_hwr + update_failed;
                     break;
                 case SerialThread.State.BootloadingInit:
                 case SerialThread.State.Bootloading:
                     lbl_connection.Text = "Bootloading...";
                     break;
                 default:
-                    lbl_connection.Text = "Connecting...";
+                    lbl_connection.Text = "Connecting..." + update_failed;
                     break;
             }
             progressBarBootloader.Value = (int)serial_thread.bootloader_progress;

@@ -33,6 +33,10 @@ namespace TorbeVex
         double bootloader_progress_step = 0.0;
         public double bootloader_progress = 0.0;
         public string bootloader_filename;
+        /// <summary>
+        /// ERR_SUCCESS, or the error code with which the last bootload failed.
+        /// </summary>
+        public int bootloader_result = ERR_SUCCESS;
 
         //
         // Firmware version and serial number
@@ -144,7 +148,15 @@ namespace TorbeVex
             // Opening an already open SerialPort throws, so the port is only opened when closed.
             if(!serial.IsOpen) 
             {
-                serial.Open();
+                try
+                {
+                    serial.Open();
+                }
+                catch (Exception)
+                {
+                    // The device is gone, for example while it restarts into its bootloader.
+                    return ERR_OPEN;
+                }
             }
             return ERR_SUCCESS;
         }
@@ -166,18 +178,25 @@ namespace TorbeVex
             int max_try = 10;
             // Polls up to 10 times at 100 ms, about one second, for the full count. On timeout the
             // native buffer is left untouched and ERR_READ is returned.
-            while (serial.BytesToRead < size && try_counter < max_try)
+            try
             {
-                Thread.Sleep(100);
-                try_counter++;
-            }
+                while (serial.BytesToRead < size && try_counter < max_try)
+                {
+                    Thread.Sleep(100);
+                    try_counter++;
+                }
 
-            if (try_counter < max_try)
-            {
-                serial.Read(data, 0, size);
-                Marshal.Copy(data, 0, buffer, size);
+                if (try_counter < max_try)
+                {
+                    serial.Read(data, 0, size);
+                    Marshal.Copy(data, 0, buffer, size);
+                }
+                else
+                {
+                    status = false;
+                }
             }
-            else
+            catch (Exception)
             {
                 status = false;
             }
@@ -201,7 +220,15 @@ namespace TorbeVex
             // Copy from unmanaged to managed buffer
             Marshal.Copy(buffer, data, 0, size);
 
-            serial.Write(data, 0, size);
+            try
+            {
+                serial.Write(data, 0, size);
+            }
+            catch (Exception)
+            {
+                // A write that times out or a device that is gone fails the transfer.
+                return ERR_WRITE;
+            }
 
             return ERR_SUCCESS;
         }
@@ -338,20 +365,30 @@ namespace TorbeVex
                     // Upper bound on the bytes the bootloader library moves per transfer.
                     comm.MaxTransferSize = 64;
 
-                    //
-                    // reset controller into bootloader mode...
-                    //
-                    serial.Write("start_boot\r");
-                    // Gives the device time to receive the command before the buffers are cleared
-                    // and the port closed.
-                    Thread.Sleep(100);
-                    serial.DiscardInBuffer();
-                    serial.DiscardOutBuffer();
-                    // The port is closed but not disposed, because the library reopens it through
-                    // OpenConnection with the same port name and baud rate.
-                    serial.Close();
+                    try
+                    {
+                        //
+                        // reset controller into bootloader mode...
+                        //
+                        serial.Write("start_boot\r");
+                        // Gives the device time to receive the command before the buffers are cleared
+                        // and the port closed.
+                        Thread.Sleep(100);
+                        serial.DiscardInBuffer();
+                        serial.DiscardOutBuffer();
+                        // The port is closed but not disposed, because the library reopens it through
+                        // OpenConnection with the same port name and baud rate.
+                        serial.Close();
 
-                    statemachine = State.Bootloading;
+                        statemachine = State.Bootloading;
+                    }
+                    catch
+                    {
+                        // The device was lost or the write timed out: the bootload fails and the
+                        // device is searched for again.
+                        bootloader_result = ERR_WRITE;
+                        statemachine = State.Initialize;
+                    }
 
                     break;
 
@@ -385,7 +422,7 @@ namespace TorbeVex
                 // Download and reset the .cyacd project
                 // comm is set by reference ('ref' keyword in C#)
 
-                    CyBtldr_Program(bootloader_filename, bytecheck, testAppId, ref comm, progressDelegate);
+                    bootloader_result = CyBtldr_Program(bootloader_filename, bytecheck, testAppId, ref comm, progressDelegate);
                     // After programming, the device is searched for again from scratch on all
                     // ports.
                     statemachine = State.Initialize;

@@ -162,6 +162,31 @@ namespace TorbeVex.Tests
                     gui.WaitForConnection();
                 }
                 Gui.WaitFor(() => gui.Form.lbl_connection.Text == "Connecting...", "the connection to drop");
+                // The controller is lost as a firmware update starts, before start_boot is written
+                // and then before the bootloader library opens the port: the update fails, the
+                // failure is shown, and the GUI connects again.
+                using (new Controller())
+                {
+                    gui.WaitForConnection();
+                    Bootload(gui, Row(0, 0, 16));
+                    Gui.WaitFor(() => gui.Form.serial_thread.statemachine == SerialThread.State.BootloadingInit, "the firmware update to start");
+                }
+                Gui.WaitFor(() => gui.Form.lbl_connection.Text == "Connecting..." + Environment.NewLine + "Firmware update failed (error 4)", "the failed start_boot");
+                using (new Controller())
+                {
+                    gui.WaitForConnection();
+                    Bootload(gui, Row(0, 0, 16));
+                    Gui.WaitFor(() => gui.Form.serial_thread.statemachine == SerialThread.State.Bootloading, "start_boot to be sent");
+                }
+                Gui.WaitFor(() => gui.Form.lbl_connection.Text == "Connecting..." + Environment.NewLine + "Firmware update failed (error 3)", "the port to fail to open");
+                // And while the rows are being sent.
+                using (Controller controller = new Controller())
+                {
+                    gui.WaitForConnection();
+                    Bootload(gui, Enumerable.Range(0, 20).Select(row => Row(0, row, 16)).ToArray());
+                    Gui.WaitFor(() => controller.Printed("row 0:1 accepted"), "the first rows");
+                }
+                Gui.WaitFor(() => gui.Form.lbl_connection.Text == "Connecting..." + Environment.NewLine + "Firmware update failed (error 3)", "the rows to fail");
                 using (new Controller())
                 {
                     gui.WaitForConnection();
@@ -206,6 +231,8 @@ namespace TorbeVex.Tests
                 WaitForReconnection(gui, controller, "bootloader done (end marker): 3 rows accepted");
                 Assert.That(controller.Lines.Where(line => line.StartsWith("row ")), Is.EqualTo(new[] { "row 0:0 accepted", "row 0:1 accepted", "row 1:2 accepted" }));
                 Assert.That(gui.Form.serial_thread.bootloader_progress, Is.EqualTo(75).Within(1e-9));
+                gui.WaitForConnection();
+                Assert.That(gui.Form.lbl_connection.Text, Is.EqualTo("Connected - firmware 3.1, serial 2321F3.5"));
             }
         }
 
@@ -220,6 +247,8 @@ namespace TorbeVex.Tests
                 WaitForReconnection(gui, controller, "bootloader done (timeout): 0 rows accepted");
                 Assert.That(controller.Lines.Where(line => line.StartsWith("row ")), Is.Empty);
                 Assert.That(gui.Form.serial_thread.bootloader_progress, Is.EqualTo(0));
+                // The failure is shown under the connection line.
+                Gui.WaitFor(() => gui.Form.lbl_connection.Text.EndsWith(Environment.NewLine + "Firmware update failed (error 2)"), "the failed update to be shown");
             }
         }
     }
