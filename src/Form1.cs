@@ -336,7 +336,7 @@ namespace TorbeVex
             send("piezo_conf_direction_max_power", value);
         }
 
-        public void nud_cons_power_p_changed(decimal value)
+        public void nud_const_power_p_changed(decimal value)
         {
             send("piezo_conf_kp_const_power", value);
         }
@@ -366,42 +366,42 @@ namespace TorbeVex
             send("piezo_conf_slewrate", value);
         }
 
-        public void nud_ph1_scale(decimal value)
+        public void nud_ph1_scale_changed(decimal value)
         {
             send("ph1_scale", value);
         }
 
-        public void nud_ph1_offset(decimal value)
+        public void nud_ph1_offset_changed(decimal value)
         {
             send("ph1_offset", value);
         }
 
-        public void nud_ph2_scale(decimal value)
+        public void nud_ph2_scale_changed(decimal value)
         {
             send("ph2_scale", value);
         }
 
-        public void nud_ph2_offset(decimal value)
+        public void nud_ph2_offset_changed(decimal value)
         {
             send("ph2_offset", value);
         }
 
-        public void nud_ph3_scale(decimal value)
+        public void nud_ph3_scale_changed(decimal value)
         {
             send("ph3_scale", value);
         }
 
-        public void nud_ph3_offset(decimal value)
+        public void nud_ph3_offset_changed(decimal value)
         {
             send("ph3_offset", value);
         }
 
-        public void nud_ph4_scale(decimal value)
+        public void nud_ph4_scale_changed(decimal value)
         {
             send("ph4_scale", value);
         }
 
-        public void nud_ph4_offset(decimal value)
+        public void nud_ph4_offset_changed(decimal value)
         {
             send("ph4_offset", value);
         }

@@ -87,27 +87,27 @@ namespace TorbeVex
             InitializeComponent();
         }
 
-        private void nud_shg_scaling_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec2_D_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec2_D_changed(nud_tec2_D.Value);
         }
 
-        private void nud_p_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec1_P_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec1_P_changed(nud_tec1_P.Value);
         }
 
-        private void nud_i_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec1_I_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec1_I_changed(nud_tec1_I.Value);
         }
 
-        private void nud_d_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec1_D_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec1_D_changed(nud_tec1_D.Value);
         }
 
-        private void nud_pump_offset_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec1_slew_rising_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec1_slew_rising_changed(nud_tec1_slew_rising.Value);
         }
@@ -117,12 +117,12 @@ namespace TorbeVex
             MyParent.nud_tec1_slew_falling_changed(nud_tec1_slew_falling.Value);
         }
 
-        private void nud_shg_offset_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec2_I_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec2_I_changed(nud_tec2_I.Value);
         }
 
-        private void nud_ref_lambda_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec2_slew_falling_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec2_slew_falling_changed(nud_tec2_slew_falling.Value);
         }
@@ -138,17 +138,17 @@ namespace TorbeVex
             this.MyParent.reset_optime();
         }
 
-        private void nud_ref_t_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec2_dir_ValueChanged(object sender, System.EventArgs e)
         {
 
         }
 
-        private void nud_pump2_offset_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec1_dir_ValueChanged(object sender, System.EventArgs e)
         {
 
         }
 
-        private void nud_pump2_scaling_ValueChanged(object sender, System.EventArgs e)
+        private void nud_tec2_P_ValueChanged(object sender, System.EventArgs e)
         {
             MyParent.nud_tec2_P_changed(nud_tec2_P.Value);
         }
@@ -171,7 +171,7 @@ namespace TorbeVex
             }
         }
 
-        private void tlp_admin_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        private void table_layout_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
 
         }
@@ -193,7 +193,7 @@ namespace TorbeVex
             }
         }
 
-        private void bud_max_power_i_ValueChanged(object sender, System.EventArgs e)
+        private void nud_max_power_i_ValueChanged(object sender, System.EventArgs e)
         {
             if (MyParent.Piezo_conf_input_regulation_mode == 1)
             {
@@ -221,7 +221,7 @@ namespace TorbeVex
         {
             if (MyParent.Piezo_conf_input_regulation_mode == 0)
             {
-                MyParent.nud_cons_power_p_changed(nud_const_power_P.Value);
+                MyParent.nud_const_power_p_changed(nud_const_power_P.Value);
             }
             else
             {
@@ -277,42 +277,42 @@ namespace TorbeVex
 
         private void nud_ph1_scale_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph1_scale(nud_ph1_scale.Value);
+            MyParent.nud_ph1_scale_changed(nud_ph1_scale.Value);
         }
 
         private void nud_ph1_offset_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph1_offset(nud_ph1_offset.Value);
+            MyParent.nud_ph1_offset_changed(nud_ph1_offset.Value);
         }
 
         private void nud_ph2_scale_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph2_scale(nud_ph2_scale.Value);
+            MyParent.nud_ph2_scale_changed(nud_ph2_scale.Value);
         }
 
         private void nud_ph2_offset_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph2_offset(nud_ph2_offset.Value);
+            MyParent.nud_ph2_offset_changed(nud_ph2_offset.Value);
         }
 
         private void nud_ph3_scale_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph3_scale(nud_ph3_scale.Value);
+            MyParent.nud_ph3_scale_changed(nud_ph3_scale.Value);
         }
 
         private void nud_ph3_offset_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph3_offset(nud_ph3_offset.Value);
+            MyParent.nud_ph3_offset_changed(nud_ph3_offset.Value);
         }
 
         private void nud_ph4_scale_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph4_scale(nud_ph4_scale.Value);
+            MyParent.nud_ph4_scale_changed(nud_ph4_scale.Value);
         }
 
         private void nud_ph4_offset_ValueChanged(object sender, System.EventArgs e)
         {
-            MyParent.nud_ph4_offset(nud_ph4_offset.Value);
+            MyParent.nud_ph4_offset_changed(nud_ph4_offset.Value);
         }
 
         private void label11_Click(object sender, System.EventArgs e)
@@ -600,7 +600,7 @@ namespace TorbeVex
             this.table_layout_.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 5.555555F));
             this.table_layout_.Size = new System.Drawing.Size(909, 507);
             this.table_layout_.TabIndex = 27;
-            this.table_layout_.Paint += new System.Windows.Forms.PaintEventHandler(this.tlp_admin_Paint);
+            this.table_layout_.Paint += new System.Windows.Forms.PaintEventHandler(this.table_layout_Paint);
             // 
             // bt_reset_config
             // 
@@ -640,7 +640,7 @@ namespace TorbeVex
             this.nud_tec2_P.TabIndex = 45;
             this.nud_tec2_P.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec2_P.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec2_P.ValueChanged += new System.EventHandler(this.nud_pump2_scaling_ValueChanged);
+            this.nud_tec2_P.ValueChanged += new System.EventHandler(this.nud_tec2_P_ValueChanged);
             // 
             // label4
             // 
@@ -678,7 +678,7 @@ namespace TorbeVex
             this.nud_tec1_dir.TabIndex = 43;
             this.nud_tec1_dir.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec1_dir.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec1_dir.ValueChanged += new System.EventHandler(this.nud_pump2_offset_ValueChanged);
+            this.nud_tec1_dir.ValueChanged += new System.EventHandler(this.nud_tec1_dir_ValueChanged);
             // 
             // label13
             // 
@@ -720,7 +720,7 @@ namespace TorbeVex
             0,
             0,
             0});
-            this.nud_tec2_slew_falling.ValueChanged += new System.EventHandler(this.nud_ref_lambda_ValueChanged);
+            this.nud_tec2_slew_falling.ValueChanged += new System.EventHandler(this.nud_tec2_slew_falling_ValueChanged);
             // 
             // label12
             // 
@@ -770,7 +770,7 @@ namespace TorbeVex
             this.nud_tec2_I.TabIndex = 22;
             this.nud_tec2_I.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec2_I.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec2_I.ValueChanged += new System.EventHandler(this.nud_shg_offset_ValueChanged);
+            this.nud_tec2_I.ValueChanged += new System.EventHandler(this.nud_tec2_I_ValueChanged);
             // 
             // nud_tec1_slew_rising
             // 
@@ -795,7 +795,7 @@ namespace TorbeVex
             this.nud_tec1_slew_rising.TabIndex = 20;
             this.nud_tec1_slew_rising.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec1_slew_rising.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec1_slew_rising.ValueChanged += new System.EventHandler(this.nud_pump_offset_ValueChanged);
+            this.nud_tec1_slew_rising.ValueChanged += new System.EventHandler(this.nud_tec1_slew_rising_ValueChanged);
             // 
             // nud_tec1_slew_falling
             // 
@@ -840,7 +840,7 @@ namespace TorbeVex
             this.nud_tec1_P.TabIndex = 14;
             this.nud_tec1_P.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec1_P.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec1_P.ValueChanged += new System.EventHandler(this.nud_p_ValueChanged);
+            this.nud_tec1_P.ValueChanged += new System.EventHandler(this.nud_tec1_P_ValueChanged);
             // 
             // nud_tec2_D
             // 
@@ -860,7 +860,7 @@ namespace TorbeVex
             this.nud_tec2_D.TabIndex = 23;
             this.nud_tec2_D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec2_D.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec2_D.ValueChanged += new System.EventHandler(this.nud_shg_scaling_ValueChanged);
+            this.nud_tec2_D.ValueChanged += new System.EventHandler(this.nud_tec2_D_ValueChanged);
             // 
             // nud_tec1_I
             // 
@@ -880,7 +880,7 @@ namespace TorbeVex
             this.nud_tec1_I.TabIndex = 15;
             this.nud_tec1_I.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec1_I.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec1_I.ValueChanged += new System.EventHandler(this.nud_i_ValueChanged);
+            this.nud_tec1_I.ValueChanged += new System.EventHandler(this.nud_tec1_I_ValueChanged);
             // 
             // label2
             // 
@@ -913,7 +913,7 @@ namespace TorbeVex
             this.nud_tec1_D.TabIndex = 16;
             this.nud_tec1_D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_tec1_D.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_tec1_D.ValueChanged += new System.EventHandler(this.nud_d_ValueChanged);
+            this.nud_tec1_D.ValueChanged += new System.EventHandler(this.nud_tec1_D_ValueChanged);
             // 
             // label10
             // 
@@ -1055,7 +1055,7 @@ namespace TorbeVex
             0,
             0,
             0});
-            this.nud_tec2_dir.ValueChanged += new System.EventHandler(this.nud_ref_t_ValueChanged);
+            this.nud_tec2_dir.ValueChanged += new System.EventHandler(this.nud_tec2_dir_ValueChanged);
             // 
             // flowLayoutPanel1
             // 
@@ -1211,7 +1211,7 @@ namespace TorbeVex
             this.nud_max_power_i.TabIndex = 68;
             this.nud_max_power_i.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nud_max_power_i.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
-            this.nud_max_power_i.ValueChanged += new System.EventHandler(this.bud_max_power_i_ValueChanged);
+            this.nud_max_power_i.ValueChanged += new System.EventHandler(this.nud_max_power_i_ValueChanged);
             // 
             // nud_max_power_d
             // 
