@@ -325,14 +325,14 @@ namespace TorbeVex
                                 // Six 4-byte floats at offsets 0-20 fill the 24-byte status
                                 // packet. BitConverter uses the host byte order, so the device
                                 // must send them in that order.
-                                float P = BitConverter.ToSingle(read_buffer, 0);
-                                float I = BitConverter.ToSingle(read_buffer, 4);
-                                float V_AOM = BitConverter.ToSingle(read_buffer, 8);
-                                float V_KTP = BitConverter.ToSingle(read_buffer, 12);
-                                float V_HARM = BitConverter.ToSingle(read_buffer, 16);
-                                float V_FIBER = BitConverter.ToSingle(read_buffer, 20);
+                                float tec1_temp = BitConverter.ToSingle(read_buffer, 0);
+                                float tec2_temp = BitConverter.ToSingle(read_buffer, 4);
+                                float ph1_percent = BitConverter.ToSingle(read_buffer, 8);
+                                float ph2_percent = BitConverter.ToSingle(read_buffer, 12);
+                                float ph3_percent = BitConverter.ToSingle(read_buffer, 16);
+                                float ph4_percent = BitConverter.ToSingle(read_buffer, 20);
 
-                                callback(P, I, V_AOM, V_KTP, V_HARM, V_FIBER);
+                                callback(tec1_temp, tec2_temp, ph1_percent, ph2_percent, ph3_percent, ph4_percent);
                             }
                             else
                             {
@@ -638,67 +638,71 @@ namespace TorbeVex
                     // The layout is packed, so floats start at unaligned offsets such as 6 and 63.
                     // Offsets 0-131 match the older layout; 3.x adds one float at 132.
                     serial.Read(read_buffer, 0, CONFIG.CONFIG_SIZE_3_0);
-                    float min_power = BitConverter.ToSingle(read_buffer, 0);
+                    float tec1_pid_config_setpoint = BitConverter.ToSingle(read_buffer, 0);
                     // Signed cast, so byte 0xFF becomes -1.
-                    int vfo_on = (sbyte)read_buffer[4];
+                    int tec1_pid_config_direction = (sbyte)read_buffer[4];
                     // Any nonzero byte reads as true.
-                    bool vfo_internal_ref = BitConverter.ToBoolean(read_buffer, 5);
-                    float vfo_freq = BitConverter.ToSingle(read_buffer, 6);
-                    float vfo_pi_p = BitConverter.ToSingle(read_buffer, 10);
-                    float vfo_pi_i = BitConverter.ToSingle(read_buffer, 14);
-                    float vfo_pi_fc = BitConverter.ToSingle(read_buffer, 18);
-                    float dac_ao_offset = BitConverter.ToSingle(read_buffer, 22);
-                    float vfo_dds_freq = BitConverter.ToSingle(read_buffer, 26);
-                    int clamp_on = (sbyte)read_buffer[30];
-                    bool clamp_internal_ref = BitConverter.ToBoolean(read_buffer, 31);
-                    float clamp_pi_p = BitConverter.ToSingle(read_buffer, 32);
-                    float clamp_pi_i = BitConverter.ToSingle(read_buffer, 36);
-                    float clamp_trip_th = BitConverter.ToSingle(read_buffer, 40);
-                    float clamp_temp = BitConverter.ToSingle(read_buffer, 44);
-                    float interlock_th = BitConverter.ToSingle(read_buffer, 48);
-                    float dac_gain = BitConverter.ToSingle(read_buffer, 52);
+                    bool tec1_pid_config_enabled = BitConverter.ToBoolean(read_buffer, 5);
+                    float tec1_pid_config_kp = BitConverter.ToSingle(read_buffer, 6);
+                    float tec1_pid_config_ki = BitConverter.ToSingle(read_buffer, 10);
+                    float tec1_pid_config_kd = BitConverter.ToSingle(read_buffer, 14);
+                    float tec1_pid_config_slewrate_rising = BitConverter.ToSingle(read_buffer, 18);
+                    float tec1_pid_config_slewrate_falling = BitConverter.ToSingle(read_buffer, 22);
+                    float tec2_pid_config_setpoint = BitConverter.ToSingle(read_buffer, 26);
+                    int tec2_pid_config_direction = (sbyte)read_buffer[30];
+                    bool tec2_pid_config_enabled = BitConverter.ToBoolean(read_buffer, 31);
+                    float tec2_pid_config_kp = BitConverter.ToSingle(read_buffer, 32);
+                    float tec2_pid_config_ki = BitConverter.ToSingle(read_buffer, 36);
+                    float tec2_pid_config_kd = BitConverter.ToSingle(read_buffer, 40);
+                    float tec2_pid_config_slewrate_rising = BitConverter.ToSingle(read_buffer, 44);
+                    float tec2_pid_config_slewrate_falling = BitConverter.ToSingle(read_buffer, 48);
+                    float piezo_conf_setpoint_const_power = BitConverter.ToSingle(read_buffer, 52);
                     // The stored value is scaled by 100 before it reaches the GUI, so 0.05 becomes
                     // 5.
-                    float clamp_hyst = (float)((BitConverter.ToSingle(read_buffer, 56))*100.0);
-                    int laser_channel = (sbyte)read_buffer[60];
-                    int modulation_state = (sbyte)read_buffer[61];
-                    bool user_warning = BitConverter.ToBoolean(read_buffer, 62);
-                    float iv_max_power = BitConverter.ToSingle(read_buffer, 63);
-                    float iv_s_ao = BitConverter.ToSingle(read_buffer, 67);
-                    float iv_s_io_fwd = BitConverter.ToSingle(read_buffer, 71);
-                    float iv_s_io_rev = BitConverter.ToSingle(read_buffer, 75);
-                    float iv_s_vo_fwd = BitConverter.ToSingle(read_buffer, 79);
-                    float iv_s_vo_rev = BitConverter.ToSingle(read_buffer, 83);
-                    float iv_io_offset = BitConverter.ToSingle(read_buffer, 87);
-                    float iv_p_offset = BitConverter.ToSingle(read_buffer, 91);
-                    byte iv_ao_file_exists = read_buffer[95];
-                    byte iv_io_fwd_file_exists = read_buffer[96];
-                    byte iv_io_rev_file_exists = read_buffer[97];
-                    byte iv_vo_fwd_file_exists = read_buffer[98];
-                    byte iv_vo_rev_file_exists = read_buffer[99];
+                    float piezo_conf_setpoint_max_power = (float)(BitConverter.ToSingle(read_buffer, 56) * 100.0);
+                    int piezo_conf_direction_const_power = (sbyte)read_buffer[60];
+                    int piezo_conf_direction_max_power = (sbyte)read_buffer[61];
+                    bool piezo_conf_enabled = BitConverter.ToBoolean(read_buffer, 62);
+                    float piezo_conf_kp_const_power = BitConverter.ToSingle(read_buffer, 63);
+                    float piezo_conf_kp_max_power = BitConverter.ToSingle(read_buffer, 67);
+                    float piezo_conf_ki_const_power = BitConverter.ToSingle(read_buffer, 71);
+                    float piezo_conf_ki_max_power = BitConverter.ToSingle(read_buffer, 75);
+                    float piezo_conf_kd_const_power = BitConverter.ToSingle(read_buffer, 79);
+                    float piezo_conf_kd_max_power = BitConverter.ToSingle(read_buffer, 83);
+                    float piezo_conf_slewrate = BitConverter.ToSingle(read_buffer, 87);
+                    float piezo_conf_searchspeed = BitConverter.ToSingle(read_buffer, 91);
+                    byte piezo_conf_input_mux = read_buffer[95];
+                    byte piezo_conf_mode = read_buffer[96];
+                    byte piezo_conf_scan_trigger_mode = read_buffer[97];
+                    byte piezo_conf_input_regulation_mode = read_buffer[98];
+                    byte piezo_monitor_channel = read_buffer[99];
 
                     //
-                    // laser specific constants...
+                    // photodiode offsets and scales
                     //
-                    float iv_coeff_a4 = (float)((BitConverter.ToSingle(read_buffer, 100))/2.147483392e+07);
-                    float iv_coeff_b4 = BitConverter.ToSingle(read_buffer, 104);
-                    // Only the gain multiplied by b4 is passed on, never the raw value at offset
-                    // 52.
-                    dac_gain *= iv_coeff_b4;
-                    float iv_coeff_a3 = (float)((BitConverter.ToSingle(read_buffer, 108))/2.147483392e+07);
-                    float iv_coeff_b3 = BitConverter.ToSingle(read_buffer, 112);
-                    float iv_coeff_a2 = (float)((BitConverter.ToSingle(read_buffer, 116))/2.147483392e+07);
-                    float iv_coeff_b2 = BitConverter.ToSingle(read_buffer, 120);
-                    float iv_coeff_a1 = (float)((BitConverter.ToSingle(read_buffer, 124))/2.147483392e+07);
-                    float iv_coeff_b1 = BitConverter.ToSingle(read_buffer, 128);
-                    float dac_v_ktp = (float)(BitConverter.ToSingle(read_buffer, 132) * iv_coeff_b4);
+                    float ph1_offset = (float)(BitConverter.ToSingle(read_buffer, 100) / 2.147483392e+07);
+                    float ph1_scale = BitConverter.ToSingle(read_buffer, 104);
+                    // Only the setpoint multiplied by ph1_scale is passed on, never the raw value at
+                    // offset 52.
+                    piezo_conf_setpoint_const_power *= ph1_scale;
+                    float ph2_offset = (float)(BitConverter.ToSingle(read_buffer, 108) / 2.147483392e+07);
+                    float ph2_scale = BitConverter.ToSingle(read_buffer, 112);
+                    float ph3_offset = (float)(BitConverter.ToSingle(read_buffer, 116) / 2.147483392e+07);
+                    float ph3_scale = BitConverter.ToSingle(read_buffer, 120);
+                    float ph4_offset = (float)(BitConverter.ToSingle(read_buffer, 124) / 2.147483392e+07);
+                    float ph4_scale = BitConverter.ToSingle(read_buffer, 128);
+                    float piezo_conf_threshold = BitConverter.ToSingle(read_buffer, 132) * ph1_scale;
 
-                    callbackConfig(min_power, vfo_on, vfo_internal_ref, vfo_freq, vfo_pi_p, vfo_pi_i, vfo_pi_fc, dac_ao_offset, vfo_dds_freq,
-                                    clamp_on, clamp_internal_ref, clamp_pi_p, clamp_pi_i, clamp_trip_th, clamp_temp, interlock_th, dac_gain, clamp_hyst, 
-                                    laser_channel, modulation_state, user_warning, iv_max_power, iv_s_ao, iv_s_io_fwd, iv_s_io_rev, iv_s_vo_fwd, 
-                                    iv_s_vo_rev, iv_io_offset, iv_p_offset, iv_ao_file_exists, iv_io_fwd_file_exists, iv_io_rev_file_exists, iv_vo_fwd_file_exists,
-                                    iv_vo_rev_file_exists, iv_coeff_a4, iv_coeff_b4, iv_coeff_a3, iv_coeff_b3, iv_coeff_a2, iv_coeff_b2, iv_coeff_a1, iv_coeff_b1, 
-                                    dac_v_ktp);
+                    callbackConfig(tec1_pid_config_setpoint, tec1_pid_config_direction, tec1_pid_config_enabled, tec1_pid_config_kp,
+                                    tec1_pid_config_ki, tec1_pid_config_kd, tec1_pid_config_slewrate_rising, tec1_pid_config_slewrate_falling,
+                                    tec2_pid_config_setpoint, tec2_pid_config_direction, tec2_pid_config_enabled, tec2_pid_config_kp,
+                                    tec2_pid_config_ki, tec2_pid_config_kd, tec2_pid_config_slewrate_rising, tec2_pid_config_slewrate_falling,
+                                    piezo_conf_setpoint_const_power, piezo_conf_setpoint_max_power, piezo_conf_direction_const_power,
+                                    piezo_conf_direction_max_power, piezo_conf_enabled, piezo_conf_kp_const_power, piezo_conf_kp_max_power,
+                                    piezo_conf_ki_const_power, piezo_conf_ki_max_power, piezo_conf_kd_const_power, piezo_conf_kd_max_power,
+                                    piezo_conf_slewrate, piezo_conf_searchspeed, piezo_conf_input_mux, piezo_conf_mode, piezo_conf_scan_trigger_mode,
+                                    piezo_conf_input_regulation_mode, piezo_monitor_channel, ph1_offset, ph1_scale, ph2_offset, ph2_scale,
+                                    ph3_offset, ph3_scale, ph4_offset, ph4_scale, piezo_conf_threshold);
                 }
             }
             else if(firmware_version_major >= 0 && firmware_version_minor >= 0)
@@ -712,63 +716,67 @@ namespace TorbeVex
                 if (read_counter < 500)
                 {
                     serial.Read(read_buffer, 0, CONFIG.CONFIG_SIZE_1_0);
-                    float min_power = BitConverter.ToSingle(read_buffer, 0);
-                    int vfo_on = (sbyte)read_buffer[4];
-                    bool vfo_internal_ref = BitConverter.ToBoolean(read_buffer, 5);
-                    float vfo_freq = BitConverter.ToSingle(read_buffer, 6);
-                    float vfo_pi_p = BitConverter.ToSingle(read_buffer, 10);
-                    float vfo_pi_i = BitConverter.ToSingle(read_buffer, 14);
-                    float vfo_pi_fc = BitConverter.ToSingle(read_buffer, 18);
-                    float dac_ao_offset = BitConverter.ToSingle(read_buffer, 22);
-                    float vfo_dds_freq = BitConverter.ToSingle(read_buffer, 26);
-                    int clamp_on = (sbyte)read_buffer[30];
-                    bool clamp_internal_ref = BitConverter.ToBoolean(read_buffer, 31);
-                    float clamp_pi_p = BitConverter.ToSingle(read_buffer, 32);
-                    float clamp_pi_i = BitConverter.ToSingle(read_buffer, 36);
-                    float clamp_trip_th = BitConverter.ToSingle(read_buffer, 40);
-                    float clamp_temp = BitConverter.ToSingle(read_buffer, 44);
-                    float interlock_th = BitConverter.ToSingle(read_buffer, 48);
-                    float dac_gain = BitConverter.ToSingle(read_buffer, 52);
-                    float clamp_hyst = (float)((BitConverter.ToSingle(read_buffer, 56))*100.0);
-                    int laser_channel = (sbyte)read_buffer[60];
-                    int modulation_state = (sbyte)read_buffer[61];
-                    bool user_warning = BitConverter.ToBoolean(read_buffer, 62);
-                    float iv_max_power = BitConverter.ToSingle(read_buffer, 63);
-                    float iv_s_ao = BitConverter.ToSingle(read_buffer, 67);
-                    float iv_s_io_fwd = BitConverter.ToSingle(read_buffer, 71);
-                    float iv_s_io_rev = BitConverter.ToSingle(read_buffer, 75);
-                    float iv_s_vo_fwd = BitConverter.ToSingle(read_buffer, 79);
-                    float iv_s_vo_rev = BitConverter.ToSingle(read_buffer, 83);
-                    float iv_io_offset = BitConverter.ToSingle(read_buffer, 87);
-                    float iv_p_offset = BitConverter.ToSingle(read_buffer, 91);
-                    byte iv_ao_file_exists = read_buffer[95];
-                    byte iv_io_fwd_file_exists = read_buffer[96];
-                    byte iv_io_rev_file_exists = read_buffer[97];
-                    byte iv_vo_fwd_file_exists = read_buffer[98];
-                    byte iv_vo_rev_file_exists = read_buffer[99];
+                    float tec1_pid_config_setpoint = BitConverter.ToSingle(read_buffer, 0);
+                    int tec1_pid_config_direction = (sbyte)read_buffer[4];
+                    bool tec1_pid_config_enabled = BitConverter.ToBoolean(read_buffer, 5);
+                    float tec1_pid_config_kp = BitConverter.ToSingle(read_buffer, 6);
+                    float tec1_pid_config_ki = BitConverter.ToSingle(read_buffer, 10);
+                    float tec1_pid_config_kd = BitConverter.ToSingle(read_buffer, 14);
+                    float tec1_pid_config_slewrate_rising = BitConverter.ToSingle(read_buffer, 18);
+                    float tec1_pid_config_slewrate_falling = BitConverter.ToSingle(read_buffer, 22);
+                    float tec2_pid_config_setpoint = BitConverter.ToSingle(read_buffer, 26);
+                    int tec2_pid_config_direction = (sbyte)read_buffer[30];
+                    bool tec2_pid_config_enabled = BitConverter.ToBoolean(read_buffer, 31);
+                    float tec2_pid_config_kp = BitConverter.ToSingle(read_buffer, 32);
+                    float tec2_pid_config_ki = BitConverter.ToSingle(read_buffer, 36);
+                    float tec2_pid_config_kd = BitConverter.ToSingle(read_buffer, 40);
+                    float tec2_pid_config_slewrate_rising = BitConverter.ToSingle(read_buffer, 44);
+                    float tec2_pid_config_slewrate_falling = BitConverter.ToSingle(read_buffer, 48);
+                    float piezo_conf_setpoint_const_power = BitConverter.ToSingle(read_buffer, 52);
+                    float piezo_conf_setpoint_max_power = (float)(BitConverter.ToSingle(read_buffer, 56) * 100.0);
+                    int piezo_conf_direction_const_power = (sbyte)read_buffer[60];
+                    int piezo_conf_direction_max_power = (sbyte)read_buffer[61];
+                    bool piezo_conf_enabled = BitConverter.ToBoolean(read_buffer, 62);
+                    float piezo_conf_kp_const_power = BitConverter.ToSingle(read_buffer, 63);
+                    float piezo_conf_kp_max_power = BitConverter.ToSingle(read_buffer, 67);
+                    float piezo_conf_ki_const_power = BitConverter.ToSingle(read_buffer, 71);
+                    float piezo_conf_ki_max_power = BitConverter.ToSingle(read_buffer, 75);
+                    float piezo_conf_kd_const_power = BitConverter.ToSingle(read_buffer, 79);
+                    float piezo_conf_kd_max_power = BitConverter.ToSingle(read_buffer, 83);
+                    float piezo_conf_slewrate = BitConverter.ToSingle(read_buffer, 87);
+                    float piezo_conf_searchspeed = BitConverter.ToSingle(read_buffer, 91);
+                    byte piezo_conf_input_mux = read_buffer[95];
+                    byte piezo_conf_mode = read_buffer[96];
+                    byte piezo_conf_scan_trigger_mode = read_buffer[97];
+                    byte piezo_conf_input_regulation_mode = read_buffer[98];
+                    byte piezo_monitor_channel = read_buffer[99];
 
                     //
-                    // laser specific constants...
+                    // photodiode offsets and scales
                     //
-                    float iv_coeff_a4 = (float)((BitConverter.ToSingle(read_buffer, 100))/2.147483392e+07);
-                    float iv_coeff_b4 = BitConverter.ToSingle(read_buffer, 104);
-                    dac_gain *= iv_coeff_b4;
-                    float iv_coeff_a3 = (float)((BitConverter.ToSingle(read_buffer, 108))/2.147483392e+07);
-                    float iv_coeff_b3 = BitConverter.ToSingle(read_buffer, 112);
-                    float iv_coeff_a2 = (float)((BitConverter.ToSingle(read_buffer, 116))/2.147483392e+07);
-                    float iv_coeff_b2 = BitConverter.ToSingle(read_buffer, 120);
-                    float iv_coeff_a1 = (float)((BitConverter.ToSingle(read_buffer, 124))/2.147483392e+07);
-                    float iv_coeff_b1 = BitConverter.ToSingle(read_buffer, 128);
+                    float ph1_offset = (float)(BitConverter.ToSingle(read_buffer, 100) / 2.147483392e+07);
+                    float ph1_scale = BitConverter.ToSingle(read_buffer, 104);
+                    piezo_conf_setpoint_const_power *= ph1_scale;
+                    float ph2_offset = (float)(BitConverter.ToSingle(read_buffer, 108) / 2.147483392e+07);
+                    float ph2_scale = BitConverter.ToSingle(read_buffer, 112);
+                    float ph3_offset = (float)(BitConverter.ToSingle(read_buffer, 116) / 2.147483392e+07);
+                    float ph3_scale = BitConverter.ToSingle(read_buffer, 120);
+                    float ph4_offset = (float)(BitConverter.ToSingle(read_buffer, 124) / 2.147483392e+07);
+                    float ph4_scale = BitConverter.ToSingle(read_buffer, 128);
                     // The older layout has no field at offset 132, so zero is reported.
-                    float dac_v_ktp = 0;
+                    float piezo_conf_threshold = 0;
 
 
-                    callbackConfig(min_power, vfo_on, vfo_internal_ref, vfo_freq, vfo_pi_p, vfo_pi_i, vfo_pi_fc, dac_ao_offset, vfo_dds_freq,
-                                    clamp_on, clamp_internal_ref, clamp_pi_p, clamp_pi_i, clamp_trip_th, clamp_temp, interlock_th, dac_gain, clamp_hyst, 
-                                    laser_channel, modulation_state, user_warning, iv_max_power, iv_s_ao, iv_s_io_fwd, iv_s_io_rev, iv_s_vo_fwd, 
-                                    iv_s_vo_rev, iv_io_offset, iv_p_offset, iv_ao_file_exists, iv_io_fwd_file_exists, iv_io_rev_file_exists, iv_vo_fwd_file_exists,
-                                    iv_vo_rev_file_exists, iv_coeff_a4, iv_coeff_b4, iv_coeff_a3, iv_coeff_b3, iv_coeff_a2, iv_coeff_b2, iv_coeff_a1, iv_coeff_b1,
-                                    dac_v_ktp);
+                    callbackConfig(tec1_pid_config_setpoint, tec1_pid_config_direction, tec1_pid_config_enabled, tec1_pid_config_kp,
+                                    tec1_pid_config_ki, tec1_pid_config_kd, tec1_pid_config_slewrate_rising, tec1_pid_config_slewrate_falling,
+                                    tec2_pid_config_setpoint, tec2_pid_config_direction, tec2_pid_config_enabled, tec2_pid_config_kp,
+                                    tec2_pid_config_ki, tec2_pid_config_kd, tec2_pid_config_slewrate_rising, tec2_pid_config_slewrate_falling,
+                                    piezo_conf_setpoint_const_power, piezo_conf_setpoint_max_power, piezo_conf_direction_const_power,
+                                    piezo_conf_direction_max_power, piezo_conf_enabled, piezo_conf_kp_const_power, piezo_conf_kp_max_power,
+                                    piezo_conf_ki_const_power, piezo_conf_ki_max_power, piezo_conf_kd_const_power, piezo_conf_kd_max_power,
+                                    piezo_conf_slewrate, piezo_conf_searchspeed, piezo_conf_input_mux, piezo_conf_mode, piezo_conf_scan_trigger_mode,
+                                    piezo_conf_input_regulation_mode, piezo_monitor_channel, ph1_offset, ph1_scale, ph2_offset, ph2_scale,
+                                    ph3_offset, ph3_scale, ph4_offset, ph4_scale, piezo_conf_threshold);
                 }
             }
             
