@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Text;
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Runtime.InteropServices;
@@ -79,7 +77,7 @@ namespace TorbeVex
 
 
         //
-        // Callback delagates - for updating the GUI
+        // Callback delegates - for updating the GUI
         //
         doWorkCallback callback;
         configCallback callbackConfig;
@@ -92,7 +90,7 @@ namespace TorbeVex
         }
 
         //
-        // Struct containing function pointers for talking to this else...
+        // Struct containing function pointers for talking to the device through the bootloader library
         //
         #region STRUCT
         public struct CyBtldr_CommunicationsData
@@ -202,7 +200,7 @@ namespace TorbeVex
             }
            
 
-            if (status != true)
+            if (!status)
             {
                 return ERR_READ;
             }
@@ -242,7 +240,7 @@ namespace TorbeVex
 
 
         #region PUBLIC_METHODS
-        // method to executed on worker thread start...try forever to
+        // method executed on worker thread start...try forever to
         // connect to controller, then process control commands
         public void SerialWorker()
         {
@@ -399,30 +397,29 @@ namespace TorbeVex
                     CyBtldr_ProgressUpdate progressDelegate = new CyBtldr_ProgressUpdate(ProgressUpdate);
 
     
-                    byte testAppId = 0;
-                    long value = System.Int64.Parse("000000000000", System.Globalization.NumberStyles.HexNumber);
+                    byte app_id = 0;
+                    long security_key = long.Parse("000000000000", NumberStyles.HexNumber);
 
-                    byte[] bytecheck = null;
-                    bytecheck = BitConverter.GetBytes(value);
-                    Array.Reverse(bytecheck);
+                    byte[] security_key_bytes = BitConverter.GetBytes(security_key);
+                    Array.Reverse(security_key_bytes);
 
 
-                    if (value != 0)
+                    if (security_key != 0)
                     {
                         for (int i = 0; i < 6; i++)
                         {
-                            bytecheck[i] = bytecheck[i + 2];
+                            security_key_bytes[i] = security_key_bytes[i + 2];
                         }
                     }
                     else
                     {
-                        bytecheck = null;
+                        security_key_bytes = null;
                     }
 
                 // Download and reset the .cyacd project
                 // comm is set by reference ('ref' keyword in C#)
 
-                    bootloader_result = CyBtldr_Program(bootloader_filename, bytecheck, testAppId, ref comm, progressDelegate);
+                    bootloader_result = CyBtldr_Program(bootloader_filename, security_key_bytes, app_id, ref comm, progressDelegate);
                     // After programming, the device is searched for again from scratch on all
                     // ports.
                     statemachine = State.Initialize;
@@ -527,7 +524,7 @@ namespace TorbeVex
                             //
                             serial.DiscardInBuffer();
                             serial.DiscardOutBuffer();
-                            serial.Write("serial_number?" + "\r");
+                            serial.Write("serial_number?\r");
                             current_response = serial.ReadLine();
                             if (current_response.StartsWith("serial_number?"))
                             {
@@ -550,10 +547,10 @@ namespace TorbeVex
                             //
                             // clear all remaining responses
                             //
-                            string ret_val = "";
+                            string discarded;
                             // Drops commands queued before this connection, so nothing entered
                             // while disconnected reaches the newly found device.
-                            while(cmd_queue.TryDequeue(out ret_val))
+                            while(cmd_queue.TryDequeue(out discarded))
                             {
                                 // do nothing
                             }
